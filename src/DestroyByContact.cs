@@ -23,5 +23,7 @@ public class DestroyByContact : MonoBehaviour
 	
 	void OnTriggerEnter (Collider other)
 	{ 
+		gameController.score += scoreValue;
+		Destroy(gameObject);
 	}																										
 }
