@@ -16,7 +16,7 @@ public class LevelFinish : MonoBehaviour
     // Unity callbacks.
     private void OnTriggerEnter()
     {
-        MarkLevelCompleted();
+        if (!completed) MarkLevelCompleted();
     }	
 	
     // Executes when level is finished.

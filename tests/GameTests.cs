@@ -40,7 +40,7 @@ public class GameTests
 		Assert.EndsWith(", Time: " + 0.04f, Program.Run("update"));
 		Assert.EndsWith("Destroy coin\n", Send("coin", "OnTriggerEnter"));
 		Assert.Equal(10, Program.Find("game").GetComponent<GameController>().score);
-		Assert.Matches("star1 shown\n(.+\n){2}next shown\nresult shown\n$", Send("finish", "OnTriggerEnter"));
+		Assert.Matches("coin\nstar1 shown\n(.+\n){2}next shown\nresult shown\n$", Send("finish", "OnTriggerEnter", "OnTriggerEnter"));
 		Assert.True(MadLevelManager.MadLevelProfile.completed["Level 1"]);
 		Assert.EndsWith("Load level Level 2\nLoad level Level 2\nLoad level Level Select\nLoad level Level Select\n",
 			Send("result", "BtnNext", "BtnReplay", "BtnNext", "BtnChooseLevels"));
